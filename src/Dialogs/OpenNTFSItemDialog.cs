@@ -152,6 +152,7 @@ namespace MinoTia.DocumentManagement.Module.Dialogs
 
         private void InitFileTypes()
         {
+            _fileTypes = new FileType[] { FileType.AllFiles };
         }
         #endregion
     }    

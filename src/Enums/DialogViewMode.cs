@@ -45,5 +45,10 @@ namespace MinoTia.DocumentManagement.Module.Enums
         /// Preview
         /// </summary>
         Preview = 6,
+
+        /// <summary>
+        /// Open
+        /// </summary>
+        OPEN = 7,
     }
 }

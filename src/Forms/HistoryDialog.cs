@@ -25,6 +25,7 @@ namespace MinoTia.DocumentManagement.Module.Forms
         private IDocumentViewer _viewer;
         private IFormDesigner _designer;
         private IFileSystemServiceAgent _fileSystem;
+        private DMContext _context;
         
         public HistoryDialog()
         {
@@ -69,6 +70,15 @@ namespace MinoTia.DocumentManagement.Module.Forms
         {
             get { return _fileSystem;  }
             set { _fileSystem = value; }
+        }
+
+        /// <summary>
+        /// The context a viewed version opens in.
+        /// </summary>
+        public DMContext Context
+        {
+            get { return _context; }
+            set { _context = value; }
         }
 
         #endregion Properties
@@ -120,12 +130,12 @@ namespace MinoTia.DocumentManagement.Module.Forms
             // template.
             if (file is ITemplate)
             {
-                _designer.Initialize((ITemplate)file, (DMContext)null);
+                _designer.Initialize((ITemplate)file, _context);
                 _designer.Edit();
             }
             else
             {
-                _viewer.Initialize((ITemplate)null, file, (DMContext)null);
+                _viewer.Initialize((ITemplate)null, file, _context);
                 _viewer.Open();
             }
         }

@@ -4,9 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MinoTia.DocumentManagement.Client.Controls;
-using MinoTia.DocumentManagement.Module.Preview;
-
 namespace MinoTia.DocumentManagement.Module.Forms.Dialogs {
     public class SaveItemDialog : DialogBase {
         private System.ComponentModel.IContainer components;

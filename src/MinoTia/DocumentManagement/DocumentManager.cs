@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MinoTia.DocumentManagement.Interfaces;
 using MinoTia.DocumentManagement.Module;
 using MinoTia.DocumentManagement.Module.Forms.Dialogs;
 using MinoTia.DocumentManagement.Module.Dialogs;
@@ -40,7 +39,7 @@ namespace MinoTia.DocumentManagement
                 EditorManager em = EditorManager.Instance;
 
                 List<FileType> fileTypes = new List<FileType>();
-                string[] docViewerIds = em.GetDocumentViewers();
+                List<string> docViewerIds = em.GetDocumentViewers();
                 IDocumentViewer viewer;
                 FileType fileType;
                 foreach (string id in docViewerIds)
@@ -55,7 +54,7 @@ namespace MinoTia.DocumentManagement
                 OpenNTFSItemDialog openItemDialog = new OpenNTFSItemDialog(em, _context);
                 openItemDialog.SetFileTypes(fileTypes.ToArray());
                 openItemDialog.Multiselect = true;
-                if (openItemDialog.ShowDialog() != DialogResult.OK) return;
+                if (openItemDialog.ShowDialog(null) != DialogResult.OK) return;
                 // Each item is inserted before its Parent is set and the event is raised. An
                 // exception stops the loop, and items already inserted stay inserted.
                 foreach (IItem item in openItemDialog.ReturnValue.Items)

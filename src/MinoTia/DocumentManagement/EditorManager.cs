@@ -297,9 +297,16 @@ namespace MinoTia.DocumentManagement
         /// </summary>
         public string[] GetAllTemplateExtensions()
         {
+            return GetAllTemplateExtensions(GetDocumentViewers());
+        }
+
+        /// <summary>
+        /// The same rule over the given viewer ids only.
+        /// </summary>
+        public string[] GetAllTemplateExtensions(List<string> plugins)
+        {
             List<string> list = new List<string>();
 
-            List<string> plugins = GetDocumentViewers();
             foreach (string item in plugins)
             {
                 IDocumentViewer viewer = GetDocumentViewer(item);
@@ -360,6 +367,23 @@ namespace MinoTia.DocumentManagement
                     System.Diagnostics.Trace.WriteLine("DocumentSettings file not found");
                     System.Diagnostics.Trace.WriteLine(ex.Message);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Ids of the viewers whose documents belong to an encounter, in plugin order.
+        /// </summary>
+        public List<string> EncounterBoundViewerIds
+        {
+            get
+            {
+                List<string> list = new List<string>();
+                foreach (string item in GetDocumentViewers())
+                {
+                    if (GetDocumentViewer(item).EncounterBound)
+                        list.Add(item);
+                }
+                return list;
             }
         }
 
