@@ -145,6 +145,16 @@ namespace Stubs.Services
         public override bool EncounterBound { get { return true; } }
     }
 
+    /// <summary>
+    /// Notes of any kind, also written from "*.tpl" templates; they belong to no encounter.
+    /// </summary>
+    public class NoteViewer : TextViewer
+    {
+        public override string DisplayName { get { return "Notes"; } }
+        public override string FilterPattern { get { return "*.txt,*.md"; } }
+        public override bool EncounterBound { get { return false; } }
+    }
+
     public class TextFormDesigner : IFormDesigner
     {
         /// <summary>
