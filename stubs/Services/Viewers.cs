@@ -188,7 +188,7 @@ namespace Stubs.Services
 
         public void Edit()
         {
-            byte[] edited = EditorWindow.Edit(_template.Name, _template.Data, false);
+            byte[] edited = EditorWindow.Edit(_template.Name ?? DisplayName, _template.Data, false);
             if (edited != null)
                 _template.Data = edited;
             if (DesignerDiscarded != null)
