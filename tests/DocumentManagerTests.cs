@@ -50,7 +50,7 @@ namespace DocumentManagement.Tests
         private string Image(string name, Color color)
         {
             string path = Path.Combine(_folder, name);
-            using (Bitmap bitmap = new Bitmap(8, 6))
+            using (Bitmap bitmap = new Bitmap(7, 5))
             {
                 bitmap.SetPixel(0, 0, color);
                 bitmap.Save(path, ImageFormat.Png);
@@ -174,7 +174,7 @@ namespace DocumentManagement.Tests
                 Assert.Equal(Color.Red.ToArgb(), image.GetPixel(0, 0).ToArgb());
                 image.SelectActiveFrame(FrameDimension.Page, 1);
                 Assert.Equal(Color.Blue.ToArgb(), image.GetPixel(0, 0).ToArgb());
-                Assert.Equal(new Size(8, 6), image.Size);
+                Assert.Equal(new Size(7, 5), image.Size);
             }
         }
 

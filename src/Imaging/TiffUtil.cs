@@ -26,6 +26,9 @@ namespace MinoTia.Imaging
                 uint pixelsOffset = (uint)stream.Position;
                 byte[] pixels = GetRgb(image);
                 writer.Write(pixels);
+                // Values and directories start on a word boundary.
+                if (stream.Position % 2 == 1)
+                    writer.Write((byte)0);
                 uint bitsOffset = (uint)stream.Position;
                 writer.Write((ushort)8);
                 writer.Write((ushort)8);
