@@ -45,22 +45,6 @@ namespace DocumentManagement.Tests
             return source;
         }
 
-        private static string[] Shown(Form dialog)
-        {
-            List<string> names = new List<string>();
-            foreach (ListViewItem item in Ui.Field<ListViewEx>(dialog, "_lstItems").Items)
-                names.Add(item.Text);
-            return names.ToArray();
-        }
-
-        private static void Select(Form dialog, params string[] names)
-        {
-            ListViewEx list = Ui.Field<ListViewEx>(dialog, "_lstItems");
-            list.SelectedItems.Clear();
-            foreach (ListViewItem item in list.Items)
-                item.Selected = Array.IndexOf(names, item.Text) >= 0;
-        }
-
         private static void DoubleClick(Form dialog, string name)
         {
             ListViewEx list = Ui.Field<ListViewEx>(dialog, "_lstItems");
@@ -86,23 +70,23 @@ namespace DocumentManagement.Tests
             Ui.Run(() => result = dialog.ShowDialog(), delegate(Form form)
             {
                 Assert.Equal("&Open", Ui.Field<Button>(form, "_btnOK").Text);
-                Assert.Equal(new[] { "Sub", "a.tpl", "b.tpl" }, Shown(form));
-                Select(form, "a.tpl", "b.tpl");
+                Assert.Equal(new[] { "Sub", "a.tpl", "b.tpl" }, Ui.Shown(form));
+                Ui.Select(form, "a.tpl", "b.tpl");
                 Assert.Equal("a.tpl;b.tpl", Ui.Field<UIComboBox>(form, "_cmbFileName").Text);
 
                 DoubleClick(form, "Sub");
                 Assert.Same(sub, dialog.CurrentFolder);
-                Assert.Equal(new[] { "inner.tpl" }, Shown(form));
+                Assert.Equal(new[] { "inner.tpl" }, Ui.Shown(form));
                 UIComboBox source = Ui.Field<UIComboBox>(form, "_cmbSource");
                 Assert.Equal(2, source.Items.Count);
                 source.SelectedIndex = 0;
                 Assert.Same(_root, dialog.CurrentFolder);
 
-                Select(form, "Sub");
+                Ui.Select(form, "Sub");
                 Ui.Field<Button>(form, "_btnOK").PerformClick();
                 Assert.True(form.Visible);
                 Assert.Same(sub, dialog.CurrentFolder);
-                Select(form, "inner.tpl");
+                Ui.Select(form, "inner.tpl");
                 Ui.Field<Button>(form, "_btnOK").PerformClick();
             });
             Assert.Equal(DialogResult.OK, result);

@@ -73,8 +73,7 @@ namespace DocumentManagement.Tests
         {
             return delegate(Form dialog)
             {
-                foreach (ListViewItem item in Ui.Field<ListViewEx>(dialog, "_lstItems").Items)
-                    item.Selected = item.Text == name;
+                Ui.Select(dialog, name);
                 Ui.Field<Button>(dialog, "_btnOK").PerformClick();
             };
         }
@@ -177,7 +176,7 @@ namespace DocumentManagement.Tests
             string[] shown = null;
             Ui.Run(() => selected = _manager.SelectTemplate("TEXT", false), delegate(Form dialog)
             {
-                shown = Array.ConvertAll(new List<ListViewItem>(Items(dialog)).ToArray(), i => i.Text);
+                shown = Ui.Shown(dialog);
                 Pick("a.tpl")(dialog);
             });
             Assert.Equal(new[] { "a.tpl" }, shown);
@@ -190,12 +189,6 @@ namespace DocumentManagement.Tests
                 dialog.Close();
             });
             Assert.Null(selected);
-        }
-
-        private static IEnumerable<ListViewItem> Items(Form dialog)
-        {
-            foreach (ListViewItem item in Ui.Field<ListViewEx>(dialog, "_lstItems").Items)
-                yield return item;
         }
 
         [Fact]

@@ -86,6 +86,26 @@ namespace DocumentManagement.Tests
             };
         }
 
+        /// <summary>
+        /// The names that an open or save dialog lists.
+        /// </summary>
+        public static string[] Shown(Form dialog)
+        {
+            List<string> names = new List<string>();
+            foreach (ListViewItem item in Field<ListView>(dialog, "_lstItems").Items)
+                names.Add(item.Text);
+            return names.ToArray();
+        }
+
+        /// <summary>
+        /// Selects exactly the named items in an open or save dialog's list.
+        /// </summary>
+        public static void Select(Form dialog, params string[] names)
+        {
+            foreach (ListViewItem item in Field<ListView>(dialog, "_lstItems").Items)
+                item.Selected = Array.IndexOf(names, item.Text) >= 0;
+        }
+
         public static T Find<T>(Control parent, Predicate<T> match = null) where T : Control
         {
             foreach (Control child in parent.Controls)
