@@ -118,11 +118,15 @@ namespace Stubs.Services
             entry.Data = file.Data == null ? new byte[0] : (byte[])file.Data.Clone();
             IFile stored = Copy(file, null);
             stored.Id = Guid.NewGuid().ToString();
-            stored.Version = ((IFile)old.Item).Version + 1;
+            foreach (Entry version in _entries)
+                if (version.SetId == old.SetId)
+                {
+                    stored.Version = Math.Max(stored.Version, ((IFile)version.Item).Version + 1);
+                    version.Active = false;
+                }
             stored.Creator = Environment.UserName;
             stored.CreationTime = DateTime.Now;
             entry.Item = stored;
-            old.Active = false;
             _entries.Add(entry);
             IFile result = Copy(entry);
             result.Data = (byte[])entry.Data.Clone();
