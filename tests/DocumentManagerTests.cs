@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using Janus.Windows.EditControls;
 using MinoTia.DocumentManagement;
+using MinoTia.DocumentManagement.Module.Forms.Dialogs;
 using MinoTia.DocumentManagement.ServiceAgent;
 using Stubs.Services;
 using Xunit;
@@ -189,6 +190,35 @@ namespace DocumentManagement.Tests
             Ui.Run(() => _manager.Sign(_repository.GetFile(document.Id)), Ui.Answer(DialogResult.Yes));
             Assert.Equal(2, _repository.GetHistory(document).Count);
             Assert.Equal(new[] { "signed note.txt" }, _events);
+        }
+
+        private IFile Pick(string name)
+        {
+            OpenItemDialog dialog = new OpenItemDialog(_context);
+            DialogSource source = new DialogSource(_root);
+            source.ServiceAgent = _repository;
+            source.Context = _context;
+            dialog.SetDialogSource(source);
+            Ui.Run(() => dialog.ShowDialog(), delegate(Form form)
+            {
+                Assert.Equal(new[] { name }, Ui.Shown(form));
+                Ui.Select(form, name);
+                Ui.Field<Button>(form, "_btnOK").PerformClick();
+            });
+            return (IFile)Assert.Single(dialog.ReturnValue.Items);
+        }
+
+        [Fact]
+        public void OpenDialogListsTheVersionASignatureStored()
+        {
+            Insert(new Document { Name = "note.txt" }, "N");
+            IFile first = Pick("note.txt");
+            Assert.Equal(1, first.Version);
+            Ui.Run(() => _manager.Sign(first), Ui.Answer(DialogResult.Yes));
+
+            IFile second = Pick("note.txt");
+            Assert.Equal(2, second.Version);
+            Assert.DoesNotContain(first, _root.Items);
         }
     }
 }

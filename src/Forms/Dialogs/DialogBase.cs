@@ -228,15 +228,15 @@ namespace MinoTia.DocumentManagement.Module.Forms.Dialogs
 		}
 
 		/// <summary>
-		/// Opens the folder: loads its items, shows the chain from the root to it and its content,
-		/// then raises CurrentFolderChanged.
+		/// Opens the folder: loads or refreshes its items, shows the chain from the root to it and
+		/// its content, then raises CurrentFolderChanged.
 		/// </summary>
 		public void SetComboSourceFolder(IFolder folder)
 		{
 			if (_templatesManager != null)
 				_templatesManager.InitFolder(folder);
 			else
-				new DocumentManagementUtility(_source.Context, _source.ServiceAgent).LoadItems(folder);
+				new DocumentManagementUtility(_source.Context, _source.ServiceAgent).RefreshItems(folder);
 
 			IFolder oldFolder = _currentFolder;
 			_currentFolder = folder;
