@@ -19,7 +19,7 @@ namespace DocumentManagement.Tests
             FileType templates = new FileType("Clinical Templates", "*.tpl", "*.adl");
             Assert.True(templates.IsMatch("form.tpl"));
             Assert.True(templates.IsMatch("form.adl"));
-            Assert.False(templates.IsMatch("form.TPL"));
+            Assert.True(templates.IsMatch("form.TPL"));
             Assert.False(templates.IsMatch("form.tpl.bak"));
             Assert.False(FileType.AllFiles.IsMatch("README"));
             Assert.False(new FileType().IsMatch("form.tpl"));
@@ -63,6 +63,9 @@ namespace DocumentManagement.Tests
 
             IComparerCheck(ListViewEx.GetIntComparer(list, 0), "7", "42 KB");
             IComparerCheck(ListViewEx.GetIntComparer(list, 0), "n/a", "0");
+            IComparerCheck(ListViewEx.GetIntComparer(list, 0), "999", "1,024 KB");
+            IComparerCheck(ListViewEx.GetIntComparer(list, 0), "3", "3.5");
+            IComparerCheck(ListViewEx.GetDateTimeComparer(list, 0), new DateTime(2023, 12, 1).ToString("d"), new DateTime(2024, 1, 2).ToString("d"));
 
             list.Sorting = SortOrder.Descending;
             Assert.True(ListViewEx.GetFileFolderComparer(list, 0).Compare(folder, file) > 0);
@@ -84,20 +87,27 @@ namespace DocumentManagement.Tests
         [Fact]
         public void ListViewExColumnClickSortsThenFlips()
         {
+            // Details without any column registered shows no header.
+            new ListViewEx().View = View.Details;
+
             ClickableList list = new ClickableList();
             list.AddColumn(new ColumnHeader() { Text = "Name" }, ListViewEx.GetFileFolderComparer(list, 0));
             list.AddColumn(new ColumnHeader() { Text = "Version" }, ListViewEx.GetIntComparer(list, 1));
             list.View = View.Details;
             Assert.Equal(2, list.Columns.Count);
             foreach (string[] row in new string[][] { new[] { "a", "10" }, new[] { "b", "9" }, new[] { "c", "100" } })
-                list.Items.Add(new ListViewItem(row));
+                list.Items.Add(new ListViewItem(row) { Tag = new Template() });
+            list.Items.Add(new ListViewItem(new[] { "z", "" }) { Tag = new Folder() });
 
+            // The first click, on the name column, sorts folders first.
+            list.ClickColumn(0);
+            Assert.Equal(new[] { "z", "a", "b", "c" }, Names(list));
             list.ClickColumn(1);
             Assert.Equal(SortOrder.Ascending, list.Sorting);
-            Assert.Equal(new[] { "b", "a", "c" }, Names(list));
+            Assert.Equal(new[] { "z", "b", "a", "c" }, Names(list));
             list.ClickColumn(1);
             Assert.Equal(SortOrder.Descending, list.Sorting);
-            Assert.Equal(new[] { "c", "a", "b" }, Names(list));
+            Assert.Equal(new[] { "c", "a", "b", "z" }, Names(list));
         }
 
         private static string[] Names(ListView list)

@@ -96,11 +96,11 @@ namespace DocumentManagement.Tests
         [Fact]
         public void SaveDialogProposesAFreeNameAndAsksBeforeOverwriting()
         {
-            Insert(File("Report.tpl"), _root);
+            Insert(File("Report {1}.tpl"), _root);
             SaveItemDialog dialog = new SaveItemDialog(_context);
             dialog.SetFileTypes(new FileType("Templates", "*.tpl"));
             DialogSource source = Source();
-            source.InitialFileName = "Report";
+            source.InitialFileName = "Report {1}";
             dialog.SetDialogSource(source);
             DialogResult result = DialogResult.None;
             Ui.Run(() => result = dialog.ShowDialog(), delegate(Form form)
@@ -108,17 +108,17 @@ namespace DocumentManagement.Tests
                 UIComboBox name = Ui.Field<UIComboBox>(form, "_cmbFileName");
                 Button ok = Ui.Field<Button>(form, "_btnOK");
                 Assert.Equal("&Save", ok.Text);
-                Assert.Equal("Report (2)", name.Text);
+                Assert.Equal("Report {1} (2)", name.Text);
                 name.Text = "";
                 Assert.False(ok.Enabled);
-                name.Text = "report";
+                name.Text = "report {1}";
                 Assert.True(ok.Enabled);
                 ok.PerformClick();
                 Assert.True(form.Visible);
                 ok.PerformClick();
-            }, Ui.Answer(DialogResult.No, "'Report.tpl' already exists"), Ui.Answer(DialogResult.Yes));
+            }, Ui.Answer(DialogResult.No, "'Report {1}.tpl' already exists"), Ui.Answer(DialogResult.Yes));
             Assert.Equal(DialogResult.OK, result);
-            Assert.Equal("report.tpl", dialog.ReturnValue.FileName);
+            Assert.Equal("report {1}.tpl", dialog.ReturnValue.FileName);
             Assert.Same(_root, dialog.ReturnValue.Folder);
             Assert.True(dialog.ReturnValue.FileExists);
         }

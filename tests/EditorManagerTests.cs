@@ -116,7 +116,7 @@ namespace DocumentManagement.Tests
             Assert.IsType<TextFormDesigner>(Manager.GetFormDesignerByName("Form.TPL"));
             Assert.Null(Manager.GetFormDesignerByName("scan.png"));
             Assert.IsType<ImageViewer>(Manager.GetDocumentViewerByName("scan.png"));
-            Assert.IsType<UnknownViewer>(Manager.GetDocumentViewerByName("scan.PNG"));
+            Assert.IsType<ImageViewer>(Manager.GetDocumentViewerByName("scan.PNG"));
         }
 
         [Fact]

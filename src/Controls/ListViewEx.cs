@@ -116,7 +116,8 @@ namespace MinoTia.DocumentManagement.Module.Controls
         {
             SortOrder newSortOrder = SortOrder.None;
 
-            if (_sortColumn != e.Column)
+            // The first click installs a comparer even on the column that _sortColumn starts at.
+            if (_sortColumn != e.Column || this.ListViewItemSorter == null)
             {
                 newSortOrder = SortOrder.Ascending;
                 // e.Column indexes _comparers, so every visible column needs a comparer registered
@@ -168,8 +169,8 @@ namespace MinoTia.DocumentManagement.Module.Controls
         private void RestoreColumns()
         {
             // Restoring only into an empty collection prevents the cached columns from being added
-            // twice.
-            if (this.Columns.Count > 0)
+            // twice. With no column cached there is no header to draw an arrow on.
+            if (this.Columns.Count > 0 || this._columnsCache.Count == 0)
                 return;
 
             foreach (ColumnHeader column in this._columnsCache)
@@ -343,11 +344,11 @@ namespace MinoTia.DocumentManagement.Module.Controls
                 i++;
             }
 
-            int x1, y1;
-            // TryParse leaves 0 when parsing fails, so a prefix such as "1,024" or "3.5" compares
-            // as 0.
-            int.TryParse(X, out x1);
-            int.TryParse(Y, out y1);
+            double x1, y1;
+            // The prefix is read as the current culture writes numbers, so "1,024" is 1024 and
+            // "3.5" is 3.5 in English; a prefix that is not a number leaves 0.
+            double.TryParse(X, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out x1);
+            double.TryParse(Y, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out y1);
 
             // An empty prefix becomes -1, so cells that do not start with a number sort before a
             // genuine 0 in ascending order.
@@ -380,9 +381,14 @@ namespace MinoTia.DocumentManagement.Module.Controls
             string X = (_column == 0) ? ((ListViewItem)x).Text : ((ListViewItem)x).SubItems[_column].Text;
             string Y = (_column == 0) ? ((ListViewItem)y).Text : ((ListViewItem)y).SubItems[_column].Text;
 
-            // This compares the displayed text, ignoring case. The result is chronological only
-            // when the text format sorts that way.
-            int ret = String.Compare(X, Y, true);
+            // Dates in the current culture's format compare chronologically; any other text
+            // compares as text, ignoring case.
+            DateTime dateX, dateY;
+            int ret;
+            if (DateTime.TryParse(X, out dateX) && DateTime.TryParse(Y, out dateY))
+                ret = DateTime.Compare(dateX, dateY);
+            else
+                ret = String.Compare(X, Y, true);
 
             return (_list.Sorting == SortOrder.Ascending) ? ret : -ret;
         }

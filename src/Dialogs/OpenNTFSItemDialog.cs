@@ -115,6 +115,8 @@ namespace MinoTia.DocumentManagement.Module.Dialogs
             dialog.RestoreDirectory = true;
             dialog.Multiselect = this._multiselect;
             DialogResult res = dialog.ShowDialog(owner);
+            string[] fileNames = dialog.FileNames;
+            dialog.Dispose();
 
             if (res != DialogResult.OK)
                 return res;
@@ -123,7 +125,7 @@ namespace MinoTia.DocumentManagement.Module.Dialogs
             // in place.
             _returnValue = new OpenReturnValue();
 
-            foreach (string f in dialog.FileNames)
+            foreach (string f in fileNames)
             {
                 string name = System.IO.Path.GetFileName(f);
                 // Each file is read fully into memory. An IO error is thrown out of ShowDialog,

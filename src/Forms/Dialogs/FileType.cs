@@ -62,8 +62,8 @@ namespace MinoTia.DocumentManagement.Module.Forms.Dialogs
         private void BuildRegex()
         {
             // Each pattern becomes an end-anchored alternative, so "*.tpl" and "*.adl" give
-            // "(.+\.tpl\z)|(.+\.adl\z)". Matching is case-sensitive, and "*.*" needs at least one
-            // character on each side of a dot.
+            // "(.+\.tpl\z)|(.+\.adl\z)". Matching ignores case, as file names do, and "*.*" needs at
+            // least one character on each side of a dot.
             string pattern = null;
             for (int i = 0; i < _patterns.Count; i++)
             {
@@ -74,7 +74,7 @@ namespace MinoTia.DocumentManagement.Module.Forms.Dialogs
                 if (i != _patterns.Count - 1) pattern += "|";
             }
 
-            _regex = new Regex(pattern);
+            _regex = new Regex(pattern, RegexOptions.IgnoreCase);
         }
 
 

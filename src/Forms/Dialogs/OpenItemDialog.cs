@@ -133,10 +133,10 @@ namespace MinoTia.DocumentManagement.Module.Forms.Dialogs
 		protected override void DoOK (object sender, System.EventArgs e)
 		{
 			// Handle a single folder selection
-			if (_lstItems.SelectedItems.Count > 0)
+			if (_lstItems.SelectedItems.Count == 1)
 			{
-				// Only the first selected item is tested. If it is a folder, the dialog navigates
-				// and stays open.
+				// A lone selected folder is opened, and the dialog stays open; a selection of
+				// several items is returned as it is.
 				ListViewItem item = _lstItems.SelectedItems[0];
 				IFolder folder = item.Tag as IFolder;
 				if (folder != null)

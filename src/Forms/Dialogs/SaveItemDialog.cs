@@ -127,7 +127,7 @@ namespace MinoTia.DocumentManagement.Module.Forms.Dialogs {
             IFolder folder = CurrentFolder;
 
             while (true) {
-                string fileName = count > 1 ? string.Format(initialName + " ({0})", count) : initialName;
+                string fileName = count > 1 ? string.Format("{0} ({1})", initialName, count) : initialName;
 
                 string originalName = fileName;
                 if (!HasExtension(fileName))
