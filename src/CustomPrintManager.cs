@@ -41,6 +41,8 @@ namespace MinoTia.DocumentManagement.Module
                 printDoc.DefaultPageSettings.Margins = report.GetDefaultPageSettings().Margins;
                 printDoc.DefaultPageSettings.PaperSize = report.GetDefaultPageSettings().PaperSize;
                
+                // Detached first, so that a second Print does not run the handler twice a page.
+                printDoc.PrintPage -= new PrintPageEventHandler(PrintPage);
                 printDoc.PrintPage += new PrintPageEventHandler(PrintPage);
                 printDoc.Print();
 
@@ -80,7 +82,10 @@ namespace MinoTia.DocumentManagement.Module
             Warning[] warnings;
 
             // Rendering calls CreateStream once per page, which appends one stream per page to
-            // this list in page order.
+            // this list in page order. The pages of an earlier Print are closed first.
+            if (m_streams != null)
+                foreach (Stream stream in m_streams)
+                    stream.Close();
             m_streams = new List<Stream>();
             report.Render("Image", deviceInfo, CreateStream, out warnings);
             // Rewind each stream so Metafile reads its page from the start.
@@ -96,6 +101,7 @@ namespace MinoTia.DocumentManagement.Module
                Metafile(m_streams[m_currentPageIndex]);
 
             ev.Graphics.DrawImage(pageImage, ev.PageBounds);
+            pageImage.Dispose();
             
             m_currentPageIndex++;
             // Printing stops after the last stream. The index was reset to zero before Print.

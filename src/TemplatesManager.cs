@@ -534,7 +534,7 @@ namespace MinoTia.DocumentManagement.Module
                 {
                     SaveItemDialog dlg = new SaveItemDialog(_context);
                     dlg.TemplatesManager = this;
-                    FileType fileType = new FileType(designer.DisplayName, new string[] { designer.FilterPattern });
+                    FileType fileType = new FileType(designer.DisplayName, designer.FilterPattern.Split(new char[] { ',' }));
 
                     dlg.SetFileTypes(new FileType[] { fileType });
 

@@ -150,10 +150,18 @@ namespace DocumentManagement.Tests
             });
             IFile scan = (IFile)Assert.Single(_root.Items);
             Assert.Equal("scan.tiff", scan.Name);
-            using (Image image = System.Drawing.Image.FromStream(new MemoryStream(_repository.GetFile(scan.Id).WithData(_repository).Data)))
+            byte[] data = _repository.GetFile(scan.Id).WithData(_repository).Data;
+            using (Image image = System.Drawing.Image.FromStream(new MemoryStream(data)))
             {
                 Assert.Equal(ImageFormat.Tiff.Guid, image.RawFormat.Guid);
                 Assert.Equal(1, image.GetFrameCount(FrameDimension.Page));
+            }
+            // The stored file is the TIFF alone, with nothing after it.
+            using (Image picked = System.Drawing.Image.FromFile(page))
+            using (MemoryStream tiff = new MemoryStream())
+            {
+                picked.Save(tiff, ImageFormat.Tiff);
+                Assert.Equal(tiff.Length, data.Length);
             }
             Assert.Equal(new[] { "created scan.tiff" }, _events);
         }

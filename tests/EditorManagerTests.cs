@@ -76,7 +76,7 @@ namespace DocumentManagement.Tests
             Assert.Equal("TEXT", ViewerOf("note.txt"));
             WithSettings(() => Assert.Equal("NOTE", ViewerOf("note.txt")), "*.png", "IMAGE", "*.txt", "NOTE");
             WithSettings(() => Assert.Equal("TEXT", ViewerOf("note.txt")), "*.txt", "IMAGE");
-            WithSettings(() => Assert.Equal("TEXT", ViewerOf("note.TXT")), "*.txt", "NOTE");
+            WithSettings(() => Assert.Equal("NOTE", ViewerOf("note.TXT")), "*.txt", "NOTE");
         }
 
         [Fact]
@@ -84,7 +84,7 @@ namespace DocumentManagement.Tests
         {
             Template template = new Template { Name = "form.tpl", ClassCode = TextFormDesigner.Id };
             Assert.Equal("TEXT", Manager.GetDocumentViewerId(template));
-            WithSettings(() => Assert.Equal("NOTE", Manager.GetDocumentViewerId(template)), "*.doc", "NOTE");
+            WithSettings(() => Assert.Equal("NOTE", Manager.GetDocumentViewerId(template)), "*.doc", "TEXT", "*.tpl", "NOTE");
             Assert.Equal(TextFormDesigner.Id, Manager.GetFormDesignerId(template));
 
             template.ClassCode = "NONE";

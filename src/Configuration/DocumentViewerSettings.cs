@@ -15,7 +15,8 @@ namespace MinoTia.DocumentManagement.Module.Configuration
         string _defaultViewer;
 
         /// <summary>
-        /// Holds a pattern such as "*.ext", compared exactly against "*" plus the file extension.
+        /// Holds a pattern such as "*.ext", compared without regard to case against "*" plus the
+        /// file extension.
         /// </summary>
         [XmlAttribute(AttributeName="filterPattern")]        
         public string FilterPattern

@@ -171,7 +171,7 @@ namespace MinoTia.DocumentManagement
                 // whether to go on.
                 scanDlg.ShowDialog();
 
-                if (scanDlg.Images.Count == 0) return;
+                if (scanDlg.Images.Count == 0) { scanDlg.Dispose(); return; }
 
                 MemoryStream stream = null;
                 // One image is saved straight to TIFF; several are combined into one multi-page
@@ -185,8 +185,11 @@ namespace MinoTia.DocumentManagement
                 {
                     stream = TiffUtil.MakeMultiTiff(scanDlg.Images);
                 }
+                // The pages are in the stream now, so the dialog and its bitmaps are released.
+                foreach (System.Drawing.Image image in scanDlg.Images) image.Dispose();
+                scanDlg.Dispose();
 
-                IFile newFile = viewer.CreateFile(stream.GetBuffer(), "");
+                IFile newFile = viewer.CreateFile(stream.ToArray(), "");
 
                 SaveItemDialog dlg = new SaveItemDialog(_context);
                 FileType ft = new FileType(viewer.DisplayName, "*.tiff");

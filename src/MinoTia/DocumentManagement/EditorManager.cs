@@ -97,7 +97,7 @@ namespace MinoTia.DocumentManagement
 
        public IMailSender GetMailSender(string id)
        {
-           return _pluginManager.Get<IMailSender>();
+           return _pluginManager.Get<IMailSender>(id);
        }
 
         public IDocumentViewer NewDocumentViewer(string id)
@@ -158,13 +158,13 @@ namespace MinoTia.DocumentManagement
             if (settings == null)
                 return array[0];
 
-            // For "scan.PDF" this yields "*.PDF"; the comparison below is case-sensitive, so
-            // "*.pdf" in the settings would not match.
+            // For "scan.PDF" this yields "*.PDF"; the comparison below ignores case, as file names
+            // do, so "*.pdf" in the settings matches.
             string extensionPattern = "*" + System.IO.Path.GetExtension(file.Name);
 
             foreach (Module.Configuration.DocumentViewerSettings viewerSetting in settings.FileTypesList)
             {
-                if (viewerSetting.FilterPattern == extensionPattern)
+                if (string.Equals(viewerSetting.FilterPattern, extensionPattern, StringComparison.OrdinalIgnoreCase))
                 {
                     // A saved default that did not accept this file is ignored, and the first
                     // accepting viewer is used instead.
@@ -212,10 +212,12 @@ namespace MinoTia.DocumentManagement
             if (settings == null)
                 return array[0];
 
-            // Only the first settings entry is looked at, whatever its filter pattern; the loop
-            // always returns on its first pass.
+            // The entry for the template's own extension decides, by the same rule as for files.
+            string extensionPattern = "*" + System.IO.Path.GetExtension(template.Name);
             foreach (Module.Configuration.DocumentViewerSettings viewerSetting in settings.FileTypesList)            
             {                
+                if (!string.Equals(viewerSetting.FilterPattern, extensionPattern, StringComparison.OrdinalIgnoreCase))
+                    continue;
                 if (array.Contains(viewerSetting.DefaultViewerId))
                     return viewerSetting.DefaultViewerId;
                 else
