@@ -352,7 +352,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string examination {
 			get {
 				if (this.IsexaminationNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableRadiologySection.examinationColumn]));
@@ -367,7 +367,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string date {
 			get {
 				if (this.IsdateNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableRadiologySection.dateColumn]));
@@ -382,7 +382,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string priority {
 			get {
 				if (this.IspriorityNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableRadiologySection.priorityColumn]));
@@ -397,7 +397,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag_diagnoseID {
 			get {
 				if (this.Isdiag_diagnoseIDNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableRadiologySection.diag_diagnoseIDColumn]));
@@ -412,7 +412,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag_displayName {
 			get {
 				if (this.Isdiag_displayNameNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableRadiologySection.diag_displayNameColumn]));
@@ -427,7 +427,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string bodyArea {
 			get {
 				if (this.IsbodyAreaNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableRadiologySection.bodyAreaColumn]));
@@ -442,7 +442,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string areaPart {
 			get {
 				if (this.IsareaPartNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableRadiologySection.areaPartColumn]));
@@ -457,7 +457,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string notes {
 			get {
 				if (this.IsnotesNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableRadiologySection.notesColumn]));
@@ -591,7 +591,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string displayName {
 			get {
 				if (this.IsdisplayNameNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableNHPSection.displayNameColumn]));
@@ -606,7 +606,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string code {
 			get {
 				if (this.IscodeNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableNHPSection.codeColumn]));
@@ -621,7 +621,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string codeSystem {
 			get {
 				if (this.IscodeSystemNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableNHPSection.codeSystemColumn]));
@@ -636,7 +636,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string codeSystemName {
 			get {
 				if (this.IscodeSystemNameNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableNHPSection.codeSystemNameColumn]));
@@ -894,7 +894,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string text {
 			get {
 				if (this.IstextNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.textColumn]));
@@ -909,7 +909,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string series {
 			get {
 				if (this.IsseriesNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.seriesColumn]));
@@ -924,7 +924,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string number {
 			get {
 				if (this.IsnumberNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.numberColumn]));
@@ -939,7 +939,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag1_code {
 			get {
 				if (this.Isdiag1_codeNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.diag1_codeColumn]));
@@ -954,7 +954,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag2_code {
 			get {
 				if (this.Isdiag2_codeNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.diag2_codeColumn]));
@@ -969,7 +969,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag1_codeSystem {
 			get {
 				if (this.Isdiag1_codeSystemNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.diag1_codeSystemColumn]));
@@ -984,7 +984,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag2_codeSystem {
 			get {
 				if (this.Isdiag2_codeSystemNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.diag2_codeSystemColumn]));
@@ -999,7 +999,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag1_codeSystemName {
 			get {
 				if (this.Isdiag1_codeSystemNameNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.diag1_codeSystemNameColumn]));
@@ -1014,7 +1014,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag2_codeSystemName {
 			get {
 				if (this.Isdiag2_codeSystemNameNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.diag2_codeSystemNameColumn]));
@@ -1029,7 +1029,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag1_displayName {
 			get {
 				if (this.Isdiag1_displayNameNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.diag1_displayNameColumn]));
@@ -1044,7 +1044,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
 		public string diag2_displayName {
 			get {
 				if (this.Isdiag2_displayNameNull()) {
-					return "(Empty)";
+					return string.Empty;
 				}
 				else {
 					return ((string)(this[this.tableReasonForReferralSection.diag2_displayNameColumn]));

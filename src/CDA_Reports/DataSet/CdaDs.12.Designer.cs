@@ -181,7 +181,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
                 {
                     if (this.IsseriesNull())
                     {
-                        return "(Empty)";
+                        return string.Empty;
                     }
 
                     return ((string)(this[this.tableSickLeaveSection.seriesColumn]));
@@ -199,7 +199,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
                 get {
                     if (this.IsnumberNull())
                     {
-                        return "(Empty)";
+                        return string.Empty;
                     }
 
                     return ((string)(this[this.tableSickLeaveSection.numberColumn]));
@@ -216,7 +216,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string compensation_code {
                 get {
                     if (this.Iscompensation_codeNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.compensation_codeColumn]));
                 }
@@ -232,7 +232,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string compensation_displayName {
                 get {
                     if (this.Iscompensation_displayNameNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.compensation_displayNameColumn]));
                 }
@@ -248,7 +248,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string dateStart {
                 get {
                     if (this.IsdateStartNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.dateStartColumn]));
                 }
@@ -264,7 +264,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string dateEnd {
                 get {
                     if (this.IsdateEndNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.dateEndColumn]));
                 }
@@ -280,7 +280,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string issueDate {
                 get {
                     if (this.IsissueDateNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.issueDateColumn]));
                 }
@@ -296,7 +296,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string emergency_code {
                 get {
                     if (this.Isemergency_codeNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.emergency_codeColumn]));
                 }
@@ -312,7 +312,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string emergency_displayName {
                 get {
                     if (this.Isemergency_displayNameNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.emergency_displayNameColumn]));
                 }
@@ -328,7 +328,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string previousSeries {
                 get {
                     if (this.IspreviousSeriesNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.previousSeriesColumn]));
                 }
@@ -344,7 +344,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string previousNumber {
                 get {
                     if (this.IspreviousNumberNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.previousNumberColumn]));
                 }
@@ -360,7 +360,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string intDiagnosticID {
                 get {
                     if (this.IsintDiagnosticIDNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.intDiagnosticIDColumn]));
                 }
@@ -376,7 +376,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string intDiagnostic_Code {
                 get {
                     if (this.IsintDiagnostic_CodeNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.intDiagnostic_CodeColumn]));
                 }
@@ -392,7 +392,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string intDiagnostic_displayName {
                 get {
                     if (this.IsintDiagnostic_displayNameNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.intDiagnostic_displayNameColumn]));
                 }
@@ -408,7 +408,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string extDiagnosticID {
                 get {
                     if (this.IsextDiagnosticIDNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.extDiagnosticIDColumn]));
                 }
@@ -424,7 +424,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string extDiagnostic_Code {
                 get {
                     if (this.IsextDiagnostic_CodeNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.extDiagnostic_CodeColumn]));
                 }
@@ -440,7 +440,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string extDiagnostic_displayName {
                 get {
                     if (this.IsextDiagnostic_displayNameNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.extDiagnostic_displayNameColumn]));
                 }
@@ -456,7 +456,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string contagiousIllnessID {
                 get {
                     if (this.IscontagiousIllnessIDNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.contagiousIllnessIDColumn]));
                 }
@@ -472,7 +472,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string contagiousIllness_code {
                 get {
                     if (this.IscontagiousIllness_codeNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.contagiousIllness_codeColumn]));
                 }
@@ -488,7 +488,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string contagiousIllness_displayName {
                 get {
                     if (this.IscontagiousIllness_displayNameNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.contagiousIllness_displayNameColumn]));
                 }
@@ -504,7 +504,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string extDateStart {
                 get {
                     if (this.IsextDateStartNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.extDateStartColumn]));
                 }
@@ -520,7 +520,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string extDateEnd {
                 get {
                     if (this.IsextDateEndNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.extDateEndColumn]));
                 }
@@ -536,7 +536,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string extIssueDate {
                 get {
                     if (this.IsextIssueDateNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.extIssueDateColumn]));
                 }
@@ -552,7 +552,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string extDiagnostic_severityCode {
                 get {
                     if (this.IsextDiagnostic_severityCodeNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.extDiagnostic_severityCodeColumn]));
                 }
@@ -568,7 +568,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string intDiagnostic_severityCode {
                 get {
                     if (this.IsintDiagnostic_severityCodeNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.intDiagnostic_severityCodeColumn]));
                 }
@@ -584,7 +584,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string ambulatorySection {
                 get {
                     if (this.IsambulatorySectionNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.ambulatorySectionColumn]));
                 }
@@ -600,7 +600,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string sickLeaveType_code {
                 get {
                     if (this.IssickLeaveType_codeNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.sickLeaveType_codeColumn]));
                 }
@@ -616,7 +616,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string sickLeaveType_displayName {
                 get {
                     if (this.IssickLeaveType_displayNameNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.sickLeaveType_displayNameColumn]));
                 }
@@ -632,7 +632,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string ambDays {
                 get {
                     if (this.IsambDaysNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.ambDaysColumn]));
                 }
@@ -648,7 +648,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string extDays {
                 get {
                     if (this.IsextDaysNull())
-                        return "(Empty)";
+                        return string.Empty;
 
                     return ((string)(this[this.tableSickLeaveSection.extDaysColumn]));
                 }

@@ -959,7 +959,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string allergyType_code {
                 get {
                     if (this.IsallergyType_codeNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.allergyType_codeColumn]));

@@ -7,7 +7,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string allergyType_displayName {
                 get {
                     if (this.IsallergyType_displayNameNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.allergyType_displayNameColumn]));
@@ -24,7 +24,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string observations {
                 get {
                     if (this.IsobservationsNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.observationsColumn]));
@@ -41,7 +41,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string diagnosisDate {
                 get {
                     if (this.IsdiagnosisDateNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.diagnosisDateColumn]));
@@ -58,7 +58,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string cureDate {
                 get {
                     if (this.IscureDateNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.cureDateColumn]));
@@ -75,7 +75,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string allergyProbability {
                 get {
                     if (this.IsallergyProbabilityNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.allergyProbabilityColumn]));
@@ -92,7 +92,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string allergyReaction {
                 get {
                     if (this.IsallergyReactionNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.allergyReactionColumn]));
@@ -109,7 +109,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string allergySeverity {
                 get {
                     if (this.IsallergySeverityNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.allergySeverityColumn]));
@@ -126,7 +126,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string allergicSubstance {
                 get {
                     if (this.IsallergicSubstanceNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.allergicSubstanceColumn]));
@@ -143,7 +143,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string identifDate {
                 get {
                     if (this.IsidentifDateNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableAlergiiSection.identifDateColumn]));
@@ -275,7 +275,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string stareGenerala {
                 get {
                     if (this.IsstareGeneralaNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.stareGeneralaColumn]));
@@ -292,7 +292,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string stareGlande {
                 get {
                     if (this.IsstareGlandeNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.stareGlandeColumn]));
@@ -309,7 +309,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string lactatieSuficienta {
                 get {
                     if (this.IslactatieSuficientaNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.lactatieSuficientaColumn]));
@@ -326,7 +326,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string lactatieInsuficienta {
                 get {
                     if (this.IslactatieInsuficientaNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.lactatieInsuficientaColumn]));
@@ -343,7 +343,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string examenGenital {
                 get {
                     if (this.IsexamenGenitalNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.examenGenitalColumn]));
@@ -360,7 +360,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string caracterLohii {
                 get {
                     if (this.IscaracterLohiiNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.caracterLohiiColumn]));
@@ -377,7 +377,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string starePerineu {
                 get {
                     if (this.IsstarePerineuNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.starePerineuColumn]));
@@ -394,7 +394,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string cicatriceCezariana {
                 get {
                     if (this.IscicatriceCezarianaNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.cicatriceCezarianaColumn]));
@@ -411,7 +411,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string varice {
                 get {
                     if (this.IsvariceNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.variceColumn]));
@@ -428,7 +428,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string saptamanaLauzie {
                 get {
                     if (this.IssaptamanaLauzieNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePostNatalExam.saptamanaLauzieColumn]));
@@ -560,7 +560,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string sani {
                 get {
                     if (this.IssaniNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePregnancyExam.saniColumn]));
@@ -577,7 +577,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string tuseu {
                 get {
                     if (this.IstuseuNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePregnancyExam.tuseuColumn]));
@@ -594,7 +594,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string valve {
                 get {
                     if (this.IsvalveNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePregnancyExam.valveColumn]));
@@ -611,7 +611,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string BT {
                 get {
                     if (this.IsBTNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePregnancyExam.BTColumn]));
@@ -628,7 +628,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string BC {
                 get {
                     if (this.IsBCNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePregnancyExam.BCColumn]));
@@ -645,7 +645,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string BS {
                 get {
                     if (this.IsBSNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePregnancyExam.BSColumn]));
@@ -662,7 +662,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string AP {
                 get {
                     if (this.IsAPNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePregnancyExam.APColumn]));
@@ -791,7 +791,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string pregnancyWeek {
                 get {
                     if (this.IspregnancyWeekNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.pregnancyWeekColumn]));
@@ -808,7 +808,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string correctedPregnancyWeek {
                 get {
                     if (this.IscorrectedPregnancyWeekNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.correctedPregnancyWeekColumn]));
@@ -825,7 +825,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string weightValue {
                 get {
                     if (this.IsweightValueNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.weightValueColumn]));
@@ -842,7 +842,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string puls {
                 get {
                     if (this.IspulsNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.pulsColumn]));
@@ -859,7 +859,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string systolic {
                 get {
                     if (this.IssystolicNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.systolicColumn]));
@@ -876,7 +876,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string diastolic {
                 get {
                     if (this.IsdiastolicNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.diastolicColumn]));
@@ -893,7 +893,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string ifu {
                 get {
                     if (this.IsifuNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.ifuColumn]));
@@ -910,7 +910,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string ca {
                 get {
                     if (this.IscaNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.caColumn]));
@@ -961,7 +961,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string stareCol {
                 get {
                     if (this.IsstareColNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.stareColColumn]));
@@ -995,7 +995,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string varice {
                 get {
                     if (this.IsvariceNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.variceColumn]));
@@ -1012,7 +1012,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string hgb {
                 get {
                     if (this.IshgbNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.hgbColumn]));
@@ -1029,7 +1029,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string htc {
                 get {
                     if (this.IshtcNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.htcColumn]));
@@ -1046,7 +1046,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string exBact {
                 get {
                     if (this.IsexBactNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.exBactColumn]));
@@ -1080,7 +1080,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string urocultura {
                 get {
                     if (this.IsuroculturaNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.uroculturaColumn]));
@@ -1148,7 +1148,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string weightBeforeUnit {
                 get {
                     if (this.IsweightBeforeUnitNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.weightBeforeUnitColumn]));
@@ -1165,7 +1165,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string weightUnit {
                 get {
                     if (this.IsweightUnitNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.weightUnitColumn]));
@@ -1182,7 +1182,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string comments {
                 get {
                     if (this.IscommentsNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.commentsColumn]));
@@ -1199,7 +1199,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string nextVisit {
                 get {
                     if (this.IsnextVisitNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePrenatalExamSection.nextVisitColumn]));

@@ -268,7 +268,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string effectiveTime {
                 get {
                     if ((this.IseffectiveTimeNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableComplaintSection.effectiveTimeColumn]));
@@ -283,7 +283,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string description {
                 get {
                     if ((this.IsdescriptionNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableComplaintSection.descriptionColumn]));
@@ -333,7 +333,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string risk_code {
                 get {
                     if ((this.Isrisk_codeNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableRiskSection.risk_codeColumn]));
@@ -348,7 +348,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string startDate {
                 get {
                     if ((this.IsstartDateNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableRiskSection.startDateColumn]));
@@ -363,7 +363,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string endDate {
                 get {
                     if ((this.IsendDateNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableRiskSection.endDateColumn]));
@@ -378,7 +378,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string diagProcedure {
                 get {
                     if ((this.IsdiagProcedureNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableRiskSection.diagProcedureColumn]));
@@ -393,7 +393,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string risk_displayName {
                 get {
                     if ((this.Isrisk_displayNameNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableRiskSection.risk_displayNameColumn]));
@@ -473,7 +473,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string estimationType {
                 get {
                     if ((this.IsestimationTypeNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableEstimatedDelivery.estimationTypeColumn]));
@@ -488,7 +488,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string estimatedDate {
                 get {
                     if ((this.IsestimatedDateNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableEstimatedDelivery.estimatedDateColumn]));
@@ -503,7 +503,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string observation {
                 get {
                     if ((this.IsobservationNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableEstimatedDelivery.observationColumn]));
@@ -804,7 +804,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string diagPatologic {
                 get {
                     if ((this.IsdiagPatologicNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableUtilClinicalHistory.diagPatologicColumn]));
@@ -819,7 +819,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string diagCongenital {
                 get {
                     if ((this.IsdiagCongenitalNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableUtilClinicalHistory.diagCongenitalColumn]));
@@ -834,7 +834,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string diagFiziologic {
                 get {
                     if ((this.IsdiagFiziologicNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableUtilClinicalHistory.diagFiziologicColumn]));
@@ -894,7 +894,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string diagFamily {
                 get {
                     if ((this.IsdiagFamilyNull() == true)) {
-                        return "(Empty)";
+                        return global::System.String.Empty;
                     }
                     else {
                         return ((string)(this[this.tableUtilFamilyHistory.diagFamilyColumn]));

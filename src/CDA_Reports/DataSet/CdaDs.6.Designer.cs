@@ -500,7 +500,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string priorOrder_id_root {
                 get {
                     if (this.IspriorOrder_id_rootNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableinFulfillmentOf.priorOrder_id_rootColumn]));
@@ -515,7 +515,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string priorOrder_id_extension {
                 get {
                     if (this.IspriorOrder_id_extensionNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableinFulfillmentOf.priorOrder_id_extensionColumn]));
@@ -562,7 +562,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string parentDocument_id_root {
                 get {
                     if (this.IsparentDocument_id_rootNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablerelatedDocument.parentDocument_id_rootColumn]));
@@ -577,7 +577,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string parentDocument_id_extension {
                 get {
                     if (this.IsparentDocument_id_extensionNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablerelatedDocument.parentDocument_id_extensionColumn]));
@@ -592,7 +592,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string parentDocument_setId_root {
                 get {
                     if (this.IsparentDocument_setId_rootNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablerelatedDocument.parentDocument_setId_rootColumn]));
@@ -607,7 +607,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string parentDocument_setId_extension {
                 get {
                     if (this.IsparentDocument_setId_extensionNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablerelatedDocument.parentDocument_setId_extensionColumn]));
@@ -622,7 +622,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string parentDocument_versionNumber {
                 get {
                     if (this.IsparentDocument_versionNumberNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablerelatedDocument.parentDocument_versionNumberColumn]));

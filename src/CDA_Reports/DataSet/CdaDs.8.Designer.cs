@@ -273,7 +273,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string diag_code {
                 get {
-                    if (this.Isdiag_codeNull()) return "(Empty)";
+                    if (this.Isdiag_codeNull()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.diag_codeColumn]));
                 }
                 set {
@@ -284,7 +284,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string diag_codeSystem {
                 get {
-                    if (this.Isdiag_codeSystemNull()) return "(Empty)";
+                    if (this.Isdiag_codeSystemNull()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.diag_codeSystemColumn]));
                 }
                 set {
@@ -295,7 +295,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string diag_codeSystemName {
                 get {
-                    if (this.Isdiag_codeSystemNameNull()) return "(Empty)";
+                    if (this.Isdiag_codeSystemNameNull()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.diag_codeSystemNameColumn]));
                 }
                 set {
@@ -306,7 +306,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string diag_displayName {
                 get {
-                    if (this.Isdiag_displayNameNull()) return "(Empty)";
+                    if (this.Isdiag_displayNameNull()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.diag_displayNameColumn]));
                 }
                 set {
@@ -317,7 +317,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string date1 {
                 get {
-                    if (this.Isdate1Null()) return "(Empty)";
+                    if (this.Isdate1Null()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.date1Column]));
                 }
                 set {
@@ -328,7 +328,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string date2 {
                 get {
-                    if (this.Isdate2Null()) return "(Empty)";
+                    if (this.Isdate2Null()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.date2Column]));
                 }
                 set {
@@ -339,7 +339,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string bodyArea {
                 get {
-                    if (this.IsbodyAreaNull()) return "(Empty)";
+                    if (this.IsbodyAreaNull()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.bodyAreaColumn]));
                 }
                 set {
@@ -350,7 +350,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string areaPart {
                 get {
-                    if (this.IsareaPartNull()) return "(Empty)";
+                    if (this.IsareaPartNull()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.areaPartColumn]));
                 }
                 set {
@@ -361,7 +361,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string observation {
                 get {
-                    if (this.IsobservationNull()) return "(Empty)";
+                    if (this.IsobservationNull()) return string.Empty;
                     else return ((string)(this[this.tableClinicalHistorySection.observationColumn]));
                 }
                 set {
@@ -702,7 +702,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string severity_code {
                 get {
-                    if (this.Isseverity_codeNull()) return "(Empty)";
+                    if (this.Isseverity_codeNull()) return string.Empty;
                     else return ((string)(this[this.tableDiagnosisSection.severity_codeColumn]));
                 }
                 set {

@@ -94,9 +94,9 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             }
             
             /// <summary>
-            /// In this row type, every getter returns the literal text "(Empty)" for a DBNull field
-            /// instead of throwing. A caller cannot tell a missing value from one that really holds
-            /// "(Empty)" unless it calls the matching Is...Null method.
+            /// In this row type, every getter returns string.Empty for a DBNull field instead of
+            /// throwing. A caller cannot tell a missing value from an empty one unless it calls the
+            /// matching Is...Null method.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string class_displayName {
@@ -104,7 +104,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
                     // Test for DBNull before casting. Casting DBNull to string would throw, so
                     // this check must stay ahead of the cast.
                     if (this.Isclass_displayNameNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.class_displayNameColumn]));
@@ -121,7 +121,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string analisys_displayName {
                 get {
                     if (this.Isanalisys_displayNameNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.analisys_displayNameColumn]));
@@ -136,7 +136,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string subAnalisys_displayName {
                 get {
                     if (this.IssubAnalisys_displayNameNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.subAnalisys_displayNameColumn]));
@@ -155,7 +155,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string result {
                 get {
                     if (this.IsresultNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.resultColumn]));
@@ -173,7 +173,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string measure_unit {
                 get {
                     if (this.Ismeasure_unitNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.measure_unitColumn]));
@@ -192,7 +192,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string normal_value {
                 get {
                     if (this.Isnormal_valueNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.normal_valueColumn]));
@@ -207,7 +207,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string device {
                 get {
                     if (this.IsdeviceNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.deviceColumn]));
@@ -222,7 +222,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string validatedBy {
                 get {
                     if (this.IsvalidatedByNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.validatedByColumn]));
@@ -237,7 +237,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string labChief {
                 get {
                     if (this.IslabChiefNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.labChiefColumn]));
@@ -252,7 +252,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string interpretationCode_code {
                 get {
                     if (this.IsinterpretationCode_codeNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.interpretationCode_codeColumn]));
@@ -270,7 +270,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string effectiveTime {
                 get {
                     if (this.IseffectiveTimeNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tableLaboratoryResultsSection.effectiveTimeColumn]));
@@ -283,7 +283,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             
             /// <summary>
             /// This is the only reliable way to detect a missing class_displayName, because the
-            /// getter hides DBNull behind "(Empty)". The same holds for each Is...Null method of
+            /// getter hides DBNull behind string.Empty. The same holds for each Is...Null method of
             /// this row.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -292,7 +292,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             }
             
             /// <summary>
-            /// Afterwards the getter returns "(Empty)" and Isclass_displayNameNull returns true.
+            /// Afterwards the getter returns string.Empty and Isclass_displayNameNull returns true.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setclass_displayNameNull() {
@@ -420,9 +420,8 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             }
             
             /// <summary>
-            /// Unlike the laboratory results and physical exam rows, this row returns string.Empty
-            /// for a missing field. Code shared between these row types must not test for "(Empty)"
-            /// here.
+            /// Like the laboratory results and physical exam rows, this row returns string.Empty
+            /// for a missing field.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string code_displayName {
@@ -593,8 +592,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             }
             
             /// <summary>
-            /// After this call the getter returns string.Empty, not "(Empty)" as the other sections
-            /// do.
+            /// After this call the getter returns string.Empty, as in the other sections.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setcode_displayNameNull() {
@@ -712,13 +710,13 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             
             /// <summary>
             /// This row follows the laboratory results convention: a missing field reads back as
-            /// "(Empty)", not as string.Empty.
+            /// string.Empty.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string code_displayName {
                 get {
                     if (this.Iscode_displayNameNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.code_displayNameColumn]));
@@ -733,7 +731,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string code_code {
                 get {
                     if (this.Iscode_codeNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.code_codeColumn]));
@@ -748,7 +746,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string code_codeSystem {
                 get {
                     if (this.Iscode_codeSystemNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.code_codeSystemColumn]));
@@ -763,7 +761,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string code_codeSystemName {
                 get {
                     if (this.Iscode_codeSystemNameNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.code_codeSystemNameColumn]));
@@ -778,7 +776,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string observations {
                 get {
                     if (this.IsobservationsNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.observationsColumn]));
@@ -793,7 +791,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string method {
                 get {
                     if (this.IsmethodNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.methodColumn]));
@@ -808,7 +806,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string bodyArea {
                 get {
                     if (this.IsbodyAreaNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.bodyAreaColumn]));
@@ -823,7 +821,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             public string areaPart {
                 get {
                     if (this.IsareaPartNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.areaPartColumn]));
@@ -835,14 +833,14 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             }
             
             /// <summary>
-            /// Kept as a string, not a bool. A missing value reads back as "(Empty)", so it cannot
+            /// Kept as a string, not a bool. A missing value reads back as string.Empty, so it cannot
             /// be parsed as a flag without first calling IsnegationIndNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string negationInd {
                 get {
                     if (this.IsnegationIndNull()) {
-                        return "(Empty)";
+                        return string.Empty;
                     }
                     else {
                         return ((string)(this[this.tablePhysicalExamSection.negationIndColumn]));
@@ -855,7 +853,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             
             /// <summary>
             /// This is the only reliable test for a missing code_displayName, because the getter
-            /// returns "(Empty)" for DBNull.
+            /// returns string.Empty for DBNull.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Iscode_displayNameNull() {
@@ -938,7 +936,7 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet {
             }
             
             /// <summary>
-            /// Use this test, not a comparison with "(Empty)", to decide whether negationInd was
+            /// Use this test, not a comparison with string.Empty, to decide whether negationInd was
             /// recorded.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -152,12 +152,12 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet
             // exception is thrown rather than a row being skipped.
             List<ReportDataView.ReportDataRow> rows = new List<ReportDataView.ReportDataRow>();
             // Here and in the next row the value comes from the temp list, with the labels and
-            // units given in the arguments.
+            // units given in the arguments. Blood sugar is in mg/dL.
             ReportDataView.ReportDataRow bloodSugarFSRow = rows.AddReportTestResultRow(null,
                                                                         Resources.BloodSugarFString,
                                                                         QtyToString(temp[0].observation.value[0] as MinoTia.HL7.DataType.QTY),
                                                                          QtyNormal(temp[0].observation.value[0]),
-                                                                        Resources.CelciusString);
+                                                                        Resources.MgDlString);
 
             ReportDataView.ReportDataRow bloodSugarPPRow = rows.AddReportTestResultRow(null,
                                                                         Resources.BloodSugarPPString,
@@ -209,12 +209,12 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet
                                                                           QtyNormal(rr[0].observation.value[0]),
                                                                         Resources.BreathesPerMinString);
 
-            // This row uses the same unit resource as the respiratory rate row.
+            // An eye disorder has no unit.
             ReportDataView.ReportDataRow eyeDisorderRow = rows.AddReportTestResultRow(null,
                                                                         Resources.EyeDisorderString,
                                                                            QtyToString(vision[0].observation.value[0] as MinoTia.HL7.DataType.QTY),
                                                                         QtyNormal(vision[0].observation.value[0]),
-                                                                        Resources.BreathesPerMinString);
+                                                                        string.Empty);
 
             #endregion
             return rows;

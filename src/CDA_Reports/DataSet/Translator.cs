@@ -14,10 +14,10 @@ namespace MinoTia.DocumentManagement.Module.CDA_Reports.DataSet
           
             try
             {
-                // Find returns null when no component matches, so reading .section then throws;
-                // the catch turns that, and any null along the chain or inside an entry, into a
-                // null return. Callers must handle null.
-                return cda.component.structuredBody.componentCollection.Find(x => x.section.code.codeSystem == codeSystem && x.section.code.code == code).section;
+                // A component without a section or a code is passed over. Find returns null when
+                // no component matches, so reading .section then throws; the catch turns that, and
+                // any null along the chain, into a null return. Callers must handle null.
+                return cda.component.structuredBody.componentCollection.Find(x => x.section != null && x.section.code != null && x.section.code.codeSystem == codeSystem && x.section.code.code == code).section;
             }
             catch
             {
