@@ -22,7 +22,6 @@ namespace MinoTia.DocumentManagement.Module
             if (folder.Items != null)
                 return;
             folder.Items = GetItems(folder);
-            return;
         }
 
         /// <summary>
@@ -43,16 +42,13 @@ namespace MinoTia.DocumentManagement.Module
                 List<IItem> removedItems = new List<IItem>(folder.Items);
 
                 bool exist;
-                IItem oldItem, newItem, addedItem, removedItem;
-                foreach (IItem item1 in newItems)
+                foreach (IItem newItem in newItems)
                 {
-                    newItem = item1;
                     exist = false;
                     // Nested scan costing old count times new count Id comparisons; for 200 items
                     // on each side that is up to 40,000.
-                    foreach (IItem item2 in folder.Items)
+                    foreach (IItem oldItem in folder.Items)
                     {
-                        oldItem = item2;
                         if (oldItem.Id == newItem.Id)
                         {
                             exist = true;
@@ -65,14 +61,12 @@ namespace MinoTia.DocumentManagement.Module
                 }
                 // Additions are applied only after the scan, because changing folder.Items while
                 // it is being enumerated would throw.
-                foreach (IItem item in addedItems)
+                foreach (IItem addedItem in addedItems)
                 {
-                    addedItem = item;
                     folder.Items.Add(addedItem);
                 }
-                foreach (IItem item in removedItems)
+                foreach (IItem removedItem in removedItems)
                 {
-                    removedItem = item;
                     folder.Items.Remove(removedItem);
                 }
             }
@@ -106,10 +100,10 @@ namespace MinoTia.DocumentManagement.Module
             List<IFile> files = _serviceAgent.GetFiles(_context, folder, "ACT");
             
             foreach (IFolder item in folders)
-                list.Add(item as IItem);
+                list.Add(item);
 
             foreach (IFile item in files)
-                list.Add(item as IItem);
+                list.Add(item);
             
             return list;
         }

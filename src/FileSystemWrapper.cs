@@ -19,14 +19,14 @@ namespace MinoTia.DocumentManagement.Module
             _serviceAgent = serviceAgent;
         }
 
-        private void LoadItems(MinoTia.DocumentManagement.IFolder folder)
+        private void LoadItems(IFolder folder)
         {
             // A non-null Items list counts as loaded, so this never refetches; RefreshItems does
             // the merge.
             if (folder.Items != null) return;
             folder.Items = this.GetItems(folder);
         }
-        public void RefreshItems(MinoTia.DocumentManagement.IFolder folder)
+        public void RefreshItems(IFolder folder)
         {
             if (folder.Items == null)
             {
@@ -36,15 +36,15 @@ namespace MinoTia.DocumentManagement.Module
             // Items are matched by Id only, so an item renamed on the service side stays as the
             // in-memory object.
             List<IItem> dbItems = this.GetItems(folder);
-            List<MinoTia.DocumentManagement.IItem> toAdd = new List<MinoTia.DocumentManagement.IItem>();
+            List<IItem> toAdd = new List<IItem>();
             // Starts as every in-memory item; each one matched by Id is taken out, leaving those
             // no longer returned by the service.
-            List<MinoTia.DocumentManagement.IItem> toRemove = new List<MinoTia.DocumentManagement.IItem>(folder.Items);
+            List<IItem> toRemove = new List<IItem>(folder.Items);
             bool found = false;
-            foreach (MinoTia.DocumentManagement.IItem item in dbItems)
+            foreach (IItem item in dbItems)
             {
                 found = false;
-                foreach (MinoTia.DocumentManagement.IItem memItem in folder.Items)
+                foreach (IItem memItem in folder.Items)
                 {
                     if (memItem.Id == item.Id)
                     {
@@ -60,28 +60,28 @@ namespace MinoTia.DocumentManagement.Module
             }
             // Adds and removals are applied after the scan so folder.Items is not changed while it
             // is being enumerated.
-            foreach (MinoTia.DocumentManagement.IItem item in toAdd)
+            foreach (IItem item in toAdd)
             {
                 folder.Items.Add(item);
             }
-            foreach (MinoTia.DocumentManagement.IItem item in toRemove)
+            foreach (IItem item in toRemove)
             {
                 folder.Items.Remove(item);
             }
             
         }
-        private List<MinoTia.DocumentManagement.IItem> GetItems(MinoTia.DocumentManagement.IFolder folder)
+        private List<IItem> GetItems(IFolder folder)
         {
-            List<MinoTia.DocumentManagement.IItem> items = new List<MinoTia.DocumentManagement.IItem>();
+            List<IItem> items = new List<IItem>();
             // Subfolders come before files in the returned list; only files with status "ACT" are
             // included.
-            List<MinoTia.DocumentManagement.IFolder> folders = _serviceAgent.GetFolders(_context, folder);
-            List<MinoTia.DocumentManagement.IFile> files = _serviceAgent.GetFiles(_context, folder, "ACT");
-            foreach (MinoTia.DocumentManagement.IFolder fol in folders)
+            List<IFolder> folders = _serviceAgent.GetFolders(_context, folder);
+            List<IFile> files = _serviceAgent.GetFiles(_context, folder, "ACT");
+            foreach (IFolder fol in folders)
             {
                 items.Add(fol);
             }
-            foreach (MinoTia.DocumentManagement.IFile file in files)
+            foreach (IFile file in files)
             {
                 items.Add(file);
             }

@@ -8,7 +8,7 @@ namespace MinoTia.DocumentManagement.Module
         /// Appends " (2)", " (3)" and so on until no item matches; for "Report" with "Report" and
         /// "Report (2)" taken, the result is "Report (3)".
         /// </summary>
-        internal static string GetNewName(MinoTia.DocumentManagement.IFolder parentFolder, string name)
+        internal static string GetNewName(IFolder parentFolder, string name)
         {
             string tryName = name;
             int nameIndex = 2;
@@ -20,9 +20,9 @@ namespace MinoTia.DocumentManagement.Module
             return tryName;
         }
 
-        private static bool ContainsItemNoCase(MinoTia.DocumentManagement.IFolder folder, string name)
+        private static bool ContainsItemNoCase(IFolder folder, string name)
         {
-            foreach (MinoTia.DocumentManagement.IItem item in folder.Items)
+            foreach (IItem item in folder.Items)
             {
                 // The existing item's extension is dropped before comparing, so "Report.pdf"
                 // blocks the name "Report".

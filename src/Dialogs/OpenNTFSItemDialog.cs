@@ -88,8 +88,7 @@ namespace MinoTia.DocumentManagement.Module.Dialogs
 
                 foreach (string pattern in type.Patterns)
                 {
-                    string p = pattern;
-                    sb.Append(p);
+                    sb.Append(pattern);
                     sb.Append(";");
                 }
 
@@ -101,8 +100,7 @@ namespace MinoTia.DocumentManagement.Module.Dialogs
 
                 foreach (string pattern in type.Patterns)
                 {
-                    string p = pattern;
-                    sb.Append(p);
+                    sb.Append(pattern);
                     sb.Append(";");
                 }
             }
@@ -144,7 +142,7 @@ namespace MinoTia.DocumentManagement.Module.Dialogs
                     IDocumentViewer viewer = _editorManager.GetDocumentViewerByName(name);
                     // The viewer is initialized without a template or file before CreateFile. This
                     // path assumes GetDocumentViewerByName returned a viewer.
-                    viewer.Initialize((ITemplate)null, (IFile)null, _context);
+                    viewer.Initialize(null, null, _context);
                     _returnValue.Items.Add(viewer.CreateFile(data, name));
                 }
             }

@@ -135,7 +135,7 @@ namespace MinoTia.DocumentManagement.Module.Forms
             }
             else
             {
-                _viewer.Initialize((ITemplate)null, file, _context);
+                _viewer.Initialize(null, file, _context);
                 _viewer.Open();
             }
         }
