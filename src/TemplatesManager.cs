@@ -300,7 +300,7 @@ namespace MinoTia.DocumentManagement.Module
         {
             OpenItemDialog dlg = new OpenItemDialog(_context);
 
-            DialogSource source = new DialogSource((IFolder)GetRoot());
+            DialogSource source = new DialogSource(GetRoot());
             source.ServiceAgent = FileSystem;
             source.Name = Resources.IDS_Template;
             source.Icon = Resources.IDI_Templates;
@@ -325,10 +325,10 @@ namespace MinoTia.DocumentManagement.Module
         public ITemplate SelectTemplate(string fileType, bool excludeCDATemplates)
         {
             EditorManager em = EditorManager.Instance;
-            IDocumentViewer iDocumentViewer = null;
+            IDocumentViewer viewer = null;
             if (!string.IsNullOrEmpty(fileType))
             {
-                iDocumentViewer = em.NewDocumentViewer(fileType);
+                viewer = em.NewDocumentViewer(fileType);
             }
             FileType templateType = null;
             // When excluding CDA templates, the filter lists extensions of the encounter-bound
@@ -340,8 +340,8 @@ namespace MinoTia.DocumentManagement.Module
             }
             else
             {
-                templateType = iDocumentViewer == null ?
-                    FileType.AllFiles : new FileType(iDocumentViewer.DisplayName, new string[] { iDocumentViewer.TemplateFilterPattern });
+                templateType = viewer == null ?
+                    FileType.AllFiles : new FileType(viewer.DisplayName, new string[] { viewer.TemplateFilterPattern });
             }
             return SelectTemplate(templateType);
         }

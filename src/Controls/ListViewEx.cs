@@ -30,7 +30,7 @@ namespace MinoTia.DocumentManagement.Module.Controls
         private static extern System.IntPtr SendMessage(System.IntPtr Handle, int msg, System.IntPtr wParam, System.IntPtr lParam);
 
         [DllImport("user32", EntryPoint = "SendMessage")]
-        private static extern System.IntPtr SendMessage2(System.IntPtr Handle, int msg, System.IntPtr wParam, ref HDITEM lParam);
+        private static extern System.IntPtr SendMessage(System.IntPtr Handle, int msg, System.IntPtr wParam, ref HDITEM lParam);
 
         #endregion
 
@@ -147,7 +147,7 @@ namespace MinoTia.DocumentManagement.Module.Controls
             // The old column is sent the format without a sort flag, which removes its arrow. This
             // happens only when the sorted column changes.
             if (_sortColumn != e.Column)
-                SendMessage2(Header, Win32.HDM_SETITEM, new IntPtr(_sortColumn), ref hdItem);
+                SendMessage(Header, Win32.HDM_SETITEM, new IntPtr(_sortColumn), ref hdItem);
 
             align = (Columns[e.Column].TextAlign == HorizontalAlignment.Left) ? Win32.HDF_LEFT : (Columns[e.Column].TextAlign == HorizontalAlignment.Right ? Win32.HDF_RIGHT : Win32.HDF_CENTER);
             hdItem.fmt = align | Win32.HDF_STRING | Win32.HDF_BITMAP_ON_RIGHT;
@@ -156,7 +156,7 @@ namespace MinoTia.DocumentManagement.Module.Controls
             else
                 hdItem.fmt |= Win32.HDF_SORTDOWN;
 
-            SendMessage2(Header, Win32.HDM_SETITEM, new IntPtr(e.Column), ref hdItem);
+            SendMessage(Header, Win32.HDM_SETITEM, new IntPtr(e.Column), ref hdItem);
 
             // _sortColumn is updated last, because the steps above still need the previous column.
             _sortColumn = e.Column;
@@ -189,7 +189,7 @@ namespace MinoTia.DocumentManagement.Module.Controls
             else
                 hdItem.fmt |= Win32.HDF_SORTDOWN;
 
-            SendMessage2(Header, Win32.HDM_SETITEM, new IntPtr(_sortColumn), ref hdItem);
+            SendMessage(Header, Win32.HDM_SETITEM, new IntPtr(_sortColumn), ref hdItem);
         }
         #endregion
     }

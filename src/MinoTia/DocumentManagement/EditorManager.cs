@@ -137,7 +137,7 @@ namespace MinoTia.DocumentManagement
         /// </summary>
         public string GetDocumentViewerId(IFile file)
         {
-            List<string> array = new List<string>();
+            List<string> candidates = new List<string>();
             foreach (string id in GetDocumentViewers())
             {
                 if (id == DEFAULT_VIEWER_ID)
@@ -145,18 +145,18 @@ namespace MinoTia.DocumentManagement
 
                 IDocumentViewer viewer = GetDocumentViewer(id);
                 if (viewer.CanHandleFile(file))
-                    array.Add(id);
+                    candidates.Add(id);
             }
 
-            if (array.Count == 0)
+            if (candidates.Count == 0)
                 return DEFAULT_VIEWER_ID;
 
-            if (array.Count == 1)
-                return array[0];
+            if (candidates.Count == 1)
+                return candidates[0];
 
             Module.Configuration.DocumentViewersSettings settings = GetDocumentSettings();
             if (settings == null)
-                return array[0];
+                return candidates[0];
 
             // For "scan.PDF" this yields "*.PDF"; the comparison below ignores case, as file names
             // do, so "*.pdf" in the settings matches.
@@ -168,13 +168,13 @@ namespace MinoTia.DocumentManagement
                 {
                     // A saved default that did not accept this file is ignored, and the first
                     // accepting viewer is used instead.
-                    if (array.Contains(viewerSetting.DefaultViewerId))
+                    if (candidates.Contains(viewerSetting.DefaultViewerId))
                         return viewerSetting.DefaultViewerId;
                     else
-                        return array[0];                
+                        return candidates[0];                
                 }                    
             }
-            return array[0];      
+            return candidates[0];      
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace MinoTia.DocumentManagement
         /// </summary>
         public string GetDocumentViewerId(ITemplate template)
         {
-            List<string> array = new List<string>();
+            List<string> candidates = new List<string>();
             IFormDesigner designer = GetFormDesigner(template.ClassCode);
             // Throws if the template's class code names no loaded form designer.
             if (designer == null)
@@ -199,18 +199,18 @@ namespace MinoTia.DocumentManagement
                     continue;
 
                 if (designer.FilterPattern.Contains(viewer.TemplateFilterPattern))
-                    array.Add(id);
+                    candidates.Add(id);
             }
 
-            if (array.Count == 0)
+            if (candidates.Count == 0)
                 throw new Exception("Unknown template type");
 
-            if (array.Count == 1)
-                return array[0];
+            if (candidates.Count == 1)
+                return candidates[0];
 
             Module.Configuration.DocumentViewersSettings settings = GetDocumentSettings();
             if (settings == null)
-                return array[0];
+                return candidates[0];
 
             // The entry for the template's own extension decides, by the same rule as for files.
             string extensionPattern = "*" + System.IO.Path.GetExtension(template.Name);
@@ -218,12 +218,12 @@ namespace MinoTia.DocumentManagement
             {                
                 if (!string.Equals(viewerSetting.FilterPattern, extensionPattern, StringComparison.OrdinalIgnoreCase))
                     continue;
-                if (array.Contains(viewerSetting.DefaultViewerId))
+                if (candidates.Contains(viewerSetting.DefaultViewerId))
                     return viewerSetting.DefaultViewerId;
                 else
-                    return array[0];                                
+                    return candidates[0];                                
             }
-            return array[0];    
+            return candidates[0];    
         }
 
 
@@ -267,12 +267,12 @@ namespace MinoTia.DocumentManagement
         {
             foreach (string item in GetFormDesigners())
             {
-                IFormDesigner viewer = GetFormDesigner(item);
-                Module.Forms.Dialogs.FileType filter = new Module.Forms.Dialogs.FileType(viewer.DisplayName, viewer.FilterPattern.Split(','));
+                IFormDesigner designer = GetFormDesigner(item);
+                Module.Forms.Dialogs.FileType filter = new Module.Forms.Dialogs.FileType(designer.DisplayName, designer.FilterPattern.Split(','));
                 // Only the form designer lookup lower-cases the file name; the viewer lookup below
                 // passes it through as given.
                 if (filter.IsMatch(fileName.ToLower()))
-                    return viewer;
+                    return designer;
             }
             return null;
         }
