@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using MinoTia.DocumentManagement;
+using MinoTia.DocumentManagement.Module;
 using MinoTia.DocumentManagement.ServiceAgent.Exceptions;
 using RLUS.DataTypes.Metadata;
 
@@ -51,9 +52,7 @@ namespace Stubs.Services
 
         public void Refresh(DMContext context, IFolder folder)
         {
-            List<IItem> items = new List<IItem>(GetFolders(context, folder));
-            items.AddRange(GetFiles(context, folder, "ACT").ToArray());
-            folder.Items = items;
+            folder.Items = new DocumentManagementUtility(context, this).GetItems(folder);
         }
 
         public IFile GetFile(string id)
